@@ -1,0 +1,37 @@
+namespace Dorlalix.P5.Interop.Ms
+{
+    using Dorlalix.P5.Interop.Stat;
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("ACE44C4F-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IMsCompositeFormulaTermSet : IMsCompositeFormulaTermList, IEnumerable
+    {
+        [DispId(100)]
+        new int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] get; }
+        [DispId(0)]
+        new IMsCompositeFormulaTerm this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new IMsCompositeFormulaTerm Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x66)]
+        new bool Remove([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x67)]
+        new void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68)]
+        new int IndexOf([In, MarshalAs(UnmanagedType.Interface)] IMsCompositeFormulaTerm Value);
+        [DispId(0x69)]
+        new int IncludedCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)] get; }
+        [DispId(200)]
+        IMsCompositeFormulaTerm SingleTerm { [MethodImpl(MethodImplOptions.InternalCall), DispId(200)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xc9)]
+        bool Included { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [param: In] set; }
+        [DispId(0xca)]
+        double InitValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [param: In] set; }
+    }
+}

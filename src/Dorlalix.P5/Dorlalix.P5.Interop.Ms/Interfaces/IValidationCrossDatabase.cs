@@ -1,0 +1,71 @@
+using Dorlalix.P5.Interop.Cubes;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Ms;
+
+[ComImport]
+[Guid("ACE48225-23ED-4036-9FF0-064D455EFE48")]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+public interface IValidationCrossDatabase : IValidationDetails
+{
+	[DispId(100)]
+	[ComAliasName("Dorlalix.P5.Interop.Ms.ValidationDetailsKind")]
+	new ValidationDetailsKind Kind
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(100)]
+		[return: ComAliasName("Dorlalix.P5.Interop.Ms.ValidationDetailsKind")]
+		get;
+	}
+
+	[DispId(200)]
+	IMsMetaAttributeValueList TargetData
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(200)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	[DispId(201)]
+	IMsMetaAttributeFilter Filter
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(201)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	[DispId(202)]
+	IMsMetaAttributeValueList ComparatorData
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(202)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	[DispId(203)]
+	IValidationComparisonValue ComparisonValue
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(203)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	[DispId(204)]
+	IRubricator ComparatorRubricator
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(204)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(204)]
+		[param: In]
+		[param: MarshalAs(UnmanagedType.Interface)]
+		set;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.Ms
+{
+    [ComVisible(false)]
+    public delegate void IPCABoxEvents_OnKeyUpEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Ms
+{
+    [ComImport]
+    [TypeLibType(4160)]
+    [Guid("ACE4821A-23ED-4036-9FF0-064D455EFE48")]
+    public interface IValidationComponentMismatch : IValidationDetails
+    {
+        [ComAliasName("Dorlalix.P5.Interop.Ms.ValidationDetailsKind")]
+        [DispId(100)]
+        ValidationDetailsKind Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(100)]
+            [return: ComAliasName("Dorlalix.P5.Interop.Ms.ValidationDetailsKind")]
+            get;
+        }
+        [DispId(200)]
+        IMsMetaAttributeValueList TargetData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(200)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(201)]
+        IMsMetaAttributeFilter Filter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(201)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(202)]
+        [ComAliasName("Dorlalix.P5.Interop.Ms.ValidationRevisionComparisonType")]
+        ValidationRevisionComparisonType ComparisonType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(202)]
+            [return: ComAliasName("Dorlalix.P5.Interop.Ms.ValidationRevisionComparisonType")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(202)]
+            [param: In]
+            [param: ComAliasName("Dorlalix.P5.Interop.Ms.ValidationRevisionComparisonType")]
+            set;
+        }
+        [DispId(203)]
+        IValidationComparisonValue ComparisonValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(203)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.Ms;
+
+[ComVisible(false)]
+public delegate void IDescStatsBoxEvents_OnDragDropEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);

@@ -1,0 +1,2 @@
+namespace Dorlalix.P5.Interop.Ms {
+}

@@ -1,0 +1,9 @@
+namespace Dorlalix.P5.Interop.Ms
+{
+    public enum tagMsTermTransformationType
+    {
+        mttCollapse = 0,
+
+        mttInterpolate = 1,
+    }
+}

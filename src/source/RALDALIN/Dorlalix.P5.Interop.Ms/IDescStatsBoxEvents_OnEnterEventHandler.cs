@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.Ms
+{
+	[ComVisible(false)]
+	public delegate void IDescStatsBoxEvents_OnEnterEventHandler([MarshalAs(UnmanagedType.IDispatch), In] object Sender, [MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Forms.EventArgs Args);
+}

@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.Ms
+{
+	[ComVisible(false)]
+	public delegate void IDescStatsBoxEvents_OnKeyPressEventHandler([MarshalAs(UnmanagedType.IDispatch), In] object Sender, [MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Forms.KeyPressEventArgs Args);
+}
