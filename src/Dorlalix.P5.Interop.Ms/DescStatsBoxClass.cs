@@ -233,5 +233,39 @@ namespace Dorlalix.P5.Interop.Ms
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(380)]
         public virtual extern void ClearVariables();
+
+        public virtual extern event IDescStatsBoxEvents_OnEnterEventHandler OnEnter;
+
+        public virtual extern event IDescStatsBoxEvents_OnExitEventHandler OnExit;
+
+        public virtual extern event IDescStatsBoxEvents_OnKeyDownEventHandler OnKeyDown;
+
+        public virtual extern event IDescStatsBoxEvents_OnKeyPressEventHandler OnKeyPress;
+
+        public virtual extern event IDescStatsBoxEvents_OnKeyUpEventHandler OnKeyUp;
+
+        public virtual extern event IDescStatsBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+        public virtual extern event IDescStatsBoxEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event IDescStatsBoxEvents_OnDblClickEventHandler OnDblClick;
+
+        public virtual extern event IDescStatsBoxEvents_OnMouseDownEventHandler OnMouseDown;
+
+        public virtual extern event IDescStatsBoxEvents_OnMouseUpEventHandler OnMouseUp;
+
+        public virtual extern event IDescStatsBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        public virtual extern event IDescStatsBoxEvents_OnDragDropEventHandler OnDragDrop;
+
+        public virtual extern event IDescStatsBoxEvents_OnDragEnterEventHandler OnDragEnter;
+
+        public virtual extern event IDescStatsBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+
+        public virtual extern event IDescStatsBoxEvents_OnDragOverEventHandler OnDragOver;
+
+        public virtual extern event IDescStatsBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+
+        public virtual extern event IDescStatsBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
     }
 }

@@ -15,7 +15,6 @@ namespace Dorlalix.P5.Interop.Ms
 		MsMethodType Type
 		{
 			[DispId(100)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodType")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodType")]
 			get;
@@ -45,7 +44,6 @@ namespace Dorlalix.P5.Interop.Ms
 		MsInversion Inversion
 		{
 			[DispId(104)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsInversion")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsInversion")]
 			get;
@@ -60,7 +58,6 @@ namespace Dorlalix.P5.Interop.Ms
 		MsInversionLag InversionLag
 		{
 			[DispId(105)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")]
 			get;
@@ -91,7 +88,6 @@ namespace Dorlalix.P5.Interop.Ms
 		MsMethodPeriodAlignment PeriodAlignment
 		{
 			[DispId(108)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
 			get;
@@ -249,7 +245,6 @@ namespace Dorlalix.P5.Interop.Ms
 		BinaryDistrType BinaryDistr
 		{
 			[DispId(315)]
-			[ComAliasName("Dorlalix.P5.Interop.Stat.BinaryDistrType")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Stat.BinaryDistrType")]
 			get;
@@ -286,7 +281,6 @@ namespace Dorlalix.P5.Interop.Ms
 		InterceptMode ConstantMode
 		{
 			[DispId(318)]
-			[ComAliasName("Dorlalix.P5.Interop.Stat.InterceptMode")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Stat.InterceptMode")]
 			get;

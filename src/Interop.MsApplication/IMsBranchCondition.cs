@@ -14,7 +14,6 @@ namespace Dorlalix.P5.Interop.Ms
 		MsBranchConditionType Type
 		{
 			[DispId(100)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsBranchConditionType")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsBranchConditionType")]
 			get;
@@ -24,7 +23,6 @@ namespace Dorlalix.P5.Interop.Ms
 		OrmLogicalOperator ConditionJoin
 		{
 			[DispId(110)]
-			[ComAliasName("Dorlalix.P5.Interop.Orm.OrmLogicalOperator")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Orm.OrmLogicalOperator")]
 			get;

@@ -15,7 +15,6 @@ namespace Dorlalix.P5.Interop.Ms
 		 new MsBranchConditionType Type
 		 {
 			[DispId(100)]
-			[ComAliasName("Dorlalix.P5.Interop.Ms.MsBranchConditionType")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Ms.MsBranchConditionType")]
 			get;
@@ -25,7 +24,6 @@ namespace Dorlalix.P5.Interop.Ms
 		 new OrmLogicalOperator ConditionJoin
 		 {
 			[DispId(110)]
-			[ComAliasName("Dorlalix.P5.Interop.Orm.OrmLogicalOperator")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: ComAliasName("Dorlalix.P5.Interop.Orm.OrmLogicalOperator")]
 			get;

@@ -239,4 +239,38 @@ public class PCABoxClass : IPCABox, PCABox, IPCABoxEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	[DispId(380)]
 	public extern virtual void ClearVariables();
+
+	public extern virtual event IPCABoxEvents_OnEnterEventHandler OnEnter;
+
+	public extern virtual event IPCABoxEvents_OnExitEventHandler OnExit;
+
+	public extern virtual event IPCABoxEvents_OnKeyDownEventHandler OnKeyDown;
+
+	public extern virtual event IPCABoxEvents_OnKeyPressEventHandler OnKeyPress;
+
+	public extern virtual event IPCABoxEvents_OnKeyUpEventHandler OnKeyUp;
+
+	public extern virtual event IPCABoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+	public extern virtual event IPCABoxEvents_OnClickEventHandler OnClick;
+
+	public extern virtual event IPCABoxEvents_OnDblClickEventHandler OnDblClick;
+
+	public extern virtual event IPCABoxEvents_OnMouseDownEventHandler OnMouseDown;
+
+	public extern virtual event IPCABoxEvents_OnMouseUpEventHandler OnMouseUp;
+
+	public extern virtual event IPCABoxEvents_OnMouseMoveEventHandler OnMouseMove;
+
+	public extern virtual event IPCABoxEvents_OnDragDropEventHandler OnDragDrop;
+
+	public extern virtual event IPCABoxEvents_OnDragEnterEventHandler OnDragEnter;
+
+	public extern virtual event IPCABoxEvents_OnDragLeaveEventHandler OnDragLeave;
+
+	public extern virtual event IPCABoxEvents_OnDragOverEventHandler OnDragOver;
+
+	public extern virtual event IPCABoxEvents_OnBeginDragEventHandler OnBeginDrag;
+
+	public extern virtual event IPCABoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
 }

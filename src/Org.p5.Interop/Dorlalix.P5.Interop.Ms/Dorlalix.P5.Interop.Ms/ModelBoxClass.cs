@@ -234,5 +234,43 @@ namespace Dorlalix.P5.Interop.Ms
 		[global::System.Runtime.InteropServices.DispId(390)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Apply();
+
+		public virtual extern event IModelBoxEvents_OnEnterEventHandler OnEnter;
+
+		public virtual extern event IModelBoxEvents_OnExitEventHandler OnExit;
+
+		public virtual extern event IModelBoxEvents_OnKeyDownEventHandler OnKeyDown;
+
+		public virtual extern event IModelBoxEvents_OnKeyPressEventHandler OnKeyPress;
+
+		public virtual extern event IModelBoxEvents_OnKeyUpEventHandler OnKeyUp;
+
+		public virtual extern event IModelBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+		public virtual extern event IModelBoxEvents_OnClickEventHandler OnClick;
+
+		public virtual extern event IModelBoxEvents_OnDblClickEventHandler OnDblClick;
+
+		public virtual extern event IModelBoxEvents_OnMouseDownEventHandler OnMouseDown;
+
+		public virtual extern event IModelBoxEvents_OnMouseUpEventHandler OnMouseUp;
+
+		public virtual extern event IModelBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+
+		public virtual extern event IModelBoxEvents_OnDragDropEventHandler OnDragDrop;
+
+		public virtual extern event IModelBoxEvents_OnDragEnterEventHandler OnDragEnter;
+
+		public virtual extern event IModelBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+
+		public virtual extern event IModelBoxEvents_OnDragOverEventHandler OnDragOver;
+
+		public virtual extern event IModelBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+
+		public virtual extern event IModelBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+
+		public virtual extern event IModelBoxEvents_OnUpdateEventHandler OnUpdate;
+
+		public virtual extern event IModelBoxEvents_OnEditObjectEventHandler OnEditObject;
 	}
 }

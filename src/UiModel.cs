@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Ms
+{
+	[ComImport, Guid("ACE44C55-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiModelClass))]
+	public interface UiModel : IUiModel, IUiModelEvents_Event
+	{
+	}
+}

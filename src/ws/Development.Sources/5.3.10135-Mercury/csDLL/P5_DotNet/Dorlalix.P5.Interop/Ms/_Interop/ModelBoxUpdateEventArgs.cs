@@ -1,0 +1,5 @@
+namespace Dorlalix.P5.Interop.Ms;
+
+public interface ModelBoxUpdateEventArgs
+{
+}

@@ -1,0 +1,7 @@
+// Stand-in for the P5 platform's Dorlalix.P5.Interop.Fore interop assembly: the types of that
+// type library that Dorlalix.P5.Interop.Ms names, declared plainly as it uses them.
+namespace Dorlalix.P5.Interop.Fore
+{
+    public interface ForeRuntimeContext { }
+    public interface IForeObject { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the P5 platform's Dorlalix.P5.Interop.Matrix interop assembly: the types of that
+// type library that Dorlalix.P5.Interop.Ms names, declared plainly as it uses them.
+namespace Dorlalix.P5.Interop.Matrix
+{
+    public enum BasicAggregatorOperation { }
+    public interface IBasicMatrixAggregator { }
+    public interface IMatrix { }
+    public interface IMatrixDataSource { }
+}
