@@ -1,2 +1,0 @@
-namespace Dorlalix.P5.Interop.Ms {
-}
