@@ -4,7 +4,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComEventInterface(typeof(IDescStatsBoxEvents), typeof(IDescStatsBoxEvents_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IDescStatsBoxEvents_Event
 	{
 		event IDescStatsBoxEvents_OnEnterEventHandler OnEnter;

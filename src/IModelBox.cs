@@ -10,108 +10,108 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport]
 	[Guid("ACE44C57-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IModelBox :Dorlalix.P5.Interop.Forms.IControl
 	{
 		[DispId(105)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Save([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
 		[DispId(106)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Load([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(107)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AddChild([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Forms.IComponent Child);
 
 		[DispId(108)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RemoveChild([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Forms.IComponent Child);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(110)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void BindComponents([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(111)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetEvent([In] int EventDispId);
 
 		[DispId(152)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetEvent([In] int EventDispId, [MarshalAs(UnmanagedType.BStr), In] string EventName, [MarshalAs(UnmanagedType.BStr), In] string EventValue);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(113)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ResolveNames([MarshalAs(UnmanagedType.Interface), In] global::Dorlalix.P5.Interop.Forms.IComponent SuperParent);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(114)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		global::Dorlalix.P5.Interop.Forms.IComponent ResolveName([MarshalAs(UnmanagedType.BStr), In] string Name);
 
 		[DispId(116)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AfterLoad();
 
 		[DispId(118)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void FreeConnectionPoint([In] bool DoFreeComponent);
 
 		[DispId(151)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void BeforeLoad();
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(153)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetParent([In] [MarshalAs(UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Forms.IControl Parent);
 
 		[DispId(154)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveChildList();
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(155)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AfterCreateForm();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(156)]
 		bool CheckEventAvailable([In] int EventDispId);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(158)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void TestDefault([In][Out] ref bool Default, [Out][In] ref bool Cancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(159)]
 		void LockChildsUpdate();
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(160)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void UnlockChildsUpdate();
 
 		[DispId(161)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnBeforeFree();
 
@@ -123,41 +123,41 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(223)]
 		new void SendToBack();
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(224)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		global::Dorlalix.P5.Interop.Forms.IPoint ClientToScreen([In] int X, [In] int Y);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(225)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		global::Dorlalix.P5.Interop.Forms.IPoint ScreenToClient([In] int X, [In] int Y);
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(226)]
 		int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(227)]
 		void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(228)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		void InternalPreRecreateWindow();
 
 		[DispId(229)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		void InternalPostRecreateWindow();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(230)]
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		bool WantProcessMouseMessage([In] int X, [In] int Y);
 
 		[DispId(234)]
@@ -170,16 +170,16 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[DispId(251)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void LockAlign([In] bool Value);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(253)]
 		global::Dorlalix.P5.Interop.Forms.tagRECT GetRect();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(255)]
 		bool PreTranslateMessage([In] IntPtr pMsg);
 
@@ -189,33 +189,33 @@ namespace Dorlalix.P5.Interop.Ms
 		global::Dorlalix.P5.Interop.Drawing.GxImage GetImage();
 
 		[DispId(259)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void PaintControl([In] System.IntPtr Handle, [In] System.IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(261)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		bool NetPreTranslateMessage([In] System.IntPtr pMsg);
 
 		[DispId(262)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void NetSubclassWindow([In] System.IntPtr hWnd);
 
-		[TypeLibFunc((short)65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		[DispId(264)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int OnWndMessage([In] System.IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(266)]
 		[SpecialName]
 		global::Dorlalix.P5.Interop.Forms.IControl get_ControlByHandle([In] System.IntPtr Handle);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(268)]
 		[SpecialName]

@@ -10,7 +10,7 @@ using Dorlalix.P5.Interop.Forms;
 [ComImport()]
 [DefaultMember("OnEnter")]
 [Guid("ACE44C58-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IModelBoxEvents : IControlEvents
 {
     [DispId(0)]

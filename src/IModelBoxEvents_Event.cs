@@ -4,7 +4,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComEventInterface(typeof(IModelBoxEvents), typeof(IModelBoxEvents_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IModelBoxEvents_Event
 	{
 		event IModelBoxEvents_OnEnterEventHandler OnEnter;

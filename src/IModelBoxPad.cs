@@ -6,7 +6,7 @@ using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 
 [Guid("ACE44C60-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [ComImport()]
 public interface IModelBoxPad
 {

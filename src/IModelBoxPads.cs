@@ -8,7 +8,7 @@ using global::System.Runtime.InteropServices;
 
 [ComImport()]
 [Guid("ACE44C61-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IModelBoxPads : IEnumerable
 {
     [DispId(100)]
@@ -28,7 +28,7 @@ public interface IModelBoxPads : IEnumerable
         get;
     }
 
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

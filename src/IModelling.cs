@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Ms
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)4160), Guid("ACE48210-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE48210-23ED-4036-9FF0-064D455EFE48")]
     public interface IModelling
     {
         [return: MarshalAs(UnmanagedType.Struct)]

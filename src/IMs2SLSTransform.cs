@@ -23,7 +23,7 @@ namespace Dorlalix.P5.Interop.Ms
         MsInversionLag InversionLag { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)] [return: ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)] [param: In, ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] set; }
         [DispId(0x6a)]
         int PreviousInversionLag { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6a)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6a)] [param: In] set; }
-        [TypeLibFunc((short) 0x1), DispId(0x6b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x6b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResetCache();
         [DispId(0x6c), ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
         MsMethodPeriodAlignment PeriodAlignment { [DispId(0x6c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")] get; }
@@ -35,7 +35,7 @@ namespace Dorlalix.P5.Interop.Ms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xc9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMsModelCalculationResult Identify([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);
-        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x1)]
+        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool IdentifyC([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);
         [DispId(300)]
         bool HasConstant { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(300)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(300)] [param: In] set; }
@@ -51,7 +51,7 @@ namespace Dorlalix.P5.Interop.Ms
         Dorlalix.P5.Interop.Stat.SlMissingData MissingData { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x135)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(310)]
         double ConfidenceLevel { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(310)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(310)] [param: In] set; }
-        [DispId(0x137), TypeLibFunc((short) 0x1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x137), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void EvaluateSeries([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord, [In, Out] ref Array Fact, [In, Out] ref Array Modelling, [In, Out] ref Array Forecast, [In, Out] ref Array Residuals, [In, Out] ref Array FactsMatrix, [In, Out] ref Array UpperConfidenceLevel, [In, Out] ref Array LowerConfidenceLevel, [In, Out] ref Array DUpperConfidenceLevel, [In, Out] ref Array DLowerConfidenceLevel);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x139)]
         Array get_PairCorrelationMatrix([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);

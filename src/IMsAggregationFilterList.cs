@@ -7,12 +7,12 @@ namespace Dorlalix.P5.Interop.Ms
     using Dorlalix.P5.Interop.Dimensions;
     
     [DllImp.ComImport()]
-    [DllImp.Guid(@"ACE48212-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType((System.Int16)4160)]
+    [DllImp.Guid(@"ACE48212-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType(DllImp.TypeLibTypeFlags.FDispatchable | DllImp.TypeLibTypeFlags.FDual)]
     public interface IMsAggregationFilterList : 
         System.Collections.IEnumerable
     {
         [return: DllImp.MarshalAs(DllImp.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DllImp.DispId( -4) ] [DllImp.TypeLibFunc((System.Int16)(1))]
+        [DllImp.DispId( -4) ] [DllImp.TypeLibFunc(DllImp.TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator ();
 
         [DllImp.DispId( 0) ]

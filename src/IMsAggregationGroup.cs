@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
     using Dorlalix.P5.Interop.Dimensions;
     
     [DllImp.ComImport()]
-    [DllImp.Guid(@"ACE44C73-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType((System.Int16)4160)]
+    [DllImp.Guid(@"ACE44C73-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType(DllImp.TypeLibTypeFlags.FDispatchable | DllImp.TypeLibTypeFlags.FDual)]
     public interface IMsAggregationGroup
     {
         [DllImp.DispId( 101) ]

@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.Ms
     using Dorlalix.P5.Interop.Stat;
     
     [DllImp.ComImport()]
-    [DllImp.Guid(@"ACE44C42-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType((System.Int16)4160)]
+    [DllImp.Guid(@"ACE44C42-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType(DllImp.TypeLibTypeFlags.FDispatchable | DllImp.TypeLibTypeFlags.FDual)]
     public interface IMsAggregationTransform : IMsMethod
     {
         [DllImp.ComAliasName(@"Dorlalix.P5.Interop.Ms.MsMethodType")]
@@ -40,7 +40,7 @@ namespace Dorlalix.P5.Interop.Ms
         [DllImp.DispId( 106) ]
         System.Int32 PreviousInversionLag { [DllImp.DispId( 106) ] get;[DllImp.DispId( 106)] [param:DllImp.In] set;}
 
-        [DllImp.DispId( 107) ] [DllImp.TypeLibFunc((System.Int16)(1))]
+        [DllImp.DispId( 107) ] [DllImp.TypeLibFunc(DllImp.TypeLibFuncFlags.FRestricted)]
         void ResetCache ();
 
         [DllImp.ComAliasName(@"Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]

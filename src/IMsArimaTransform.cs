@@ -92,7 +92,7 @@ namespace Dorlalix.P5.Interop.Ms
 		/// Сбросить все кэшированные вычисления
 		/// </summary>
 		[DispId(107)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void ResetCache();
 
 		/// <summary>

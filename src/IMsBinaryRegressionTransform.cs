@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Stat;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("ACE44CBA-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsBinaryRegressionTransform : IMsStochasticMethod
 	{
@@ -80,7 +80,7 @@ namespace Dorlalix.P5.Interop.Ms
 		}
 		[DispId(107)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void ResetCache();
 
 		[DispId(108)]
@@ -112,7 +112,7 @@ namespace Dorlalix.P5.Interop.Ms
 		IMsModelCalculationResult Identify([MarshalAs(UnmanagedType.Interface)][In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface)][In] IMsFormulaTransformCoord Coord);
 		[DispId(202)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		bool IdentifyC([MarshalAs(UnmanagedType.Interface)][In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface)][In] IMsFormulaTransformCoord Coord);
 
 		[DispId(300)]
@@ -212,7 +212,7 @@ namespace Dorlalix.P5.Interop.Ms
 			set;
 		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(311)]
 		void EvaluateSeries([MarshalAs(UnmanagedType.Interface)][In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface)][In] IMsFormulaTransformCoord Coord, [In][Out] ref Array Fact, [In][Out] ref Array Modelling, [In][Out] ref Array Forecast, [In][Out] ref Array Residuals, [In][Out] ref Array FactsMatrix, [In][Out] ref Array UpperConfidenceLevel, [In][Out] ref Array LowerConfidenceLevel);
 

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport]
 	[Guid("ACE44CC4-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsBranchCase
 	{
 		[DispId(100)]

@@ -5,7 +5,7 @@ using Dorlalix.P5.Interop.Orm;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[Guid("ACE44CCF-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IMsBranchCondition
 	{
@@ -34,7 +34,7 @@ namespace Dorlalix.P5.Interop.Ms
 		}
 		[DispId(120)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		bool Execute([MarshalAs(UnmanagedType.Interface)][In] IMsProblemCalculation Calculation, [MarshalAs(UnmanagedType.Interface)][In] IMsModelParamValue ParamValue);
 	}
 }

@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Orm;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("ACE44CBD-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsBranchConditionExpression : IMsBranchCondition
 	{
@@ -35,7 +35,7 @@ namespace Dorlalix.P5.Interop.Ms
 		 }
 		 [MethodImpl(MethodImplOptions.InternalCall)]
 		 [DispId(120)]
-		 [TypeLibFunc((short)1)]
+		 [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		 new bool Execute([MarshalAs(UnmanagedType.Interface)][In] IMsProblemCalculation Calculation, [MarshalAs(UnmanagedType.Interface)][In] IMsModelParamValue ParamValue);
 
 		[DispId(200)]

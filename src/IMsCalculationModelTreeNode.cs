@@ -17,7 +17,7 @@ namespace Dorlalix.P5.Interop.Ms
     [SuppressMessage("Microsoft.Design", "CA1012:AbstractTypesShouldNotHaveConstructors")]
     [SuppressMessage("Microsoft.Contracts", "CC1036")]
     [Guid("ACE44C78-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsCalculationModelTreeNode : IMsCalculationTreeNode
     {
         [DispId(100)]

@@ -12,12 +12,12 @@ namespace Dorlalix.P5.Interop.Ms
     [ComImport]
     [SuppressMessage("Microsoft.Design", "CA1012:AbstractTypesShouldNotHaveConstructors")]
     [SuppressMessage("Microsoft.Contracts", "CC1036")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44C79-23ED-4036-9FF0-064D455EFE48")]
     public interface IMsCalculationTreeNodes : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -4,7 +4,7 @@ namespace Dorlalix.P5.Interop.Ms
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, Guid("ACE44C41-23ED-4036-9FF0-064D455EFE48"), TypeLibType(4160)]
+	[ComImport, Guid("ACE44C41-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsECMEquation : IMsMethod
 	{
 		[DispId(100)]
@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(107)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void ResetCache();
 
 		[DispId(108)]
@@ -71,10 +71,10 @@ namespace Dorlalix.P5.Interop.Ms
 		bool Included { [MethodImpl(MethodImplOptions.InternalCall), DispId(204)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(204)] [param: In] set; }
 
 		[DispId(205)]
-		int StatIndex { [MethodImpl(MethodImplOptions.InternalCall), DispId(205)] [TypeLibFunc(1)] get; }
+		int StatIndex { [MethodImpl(MethodImplOptions.InternalCall), DispId(205)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 	}
 
-	[ComImport, Guid("ACE44C43-23ED-4036-9FF0-064D455EFE48"), TypeLibType(4160)]
+	[ComImport, Guid("ACE44C43-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsErrorCorrectionModelTransform : IMsStochasticMethod
 	{
 		[DispId(100)]
@@ -109,7 +109,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(107)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void ResetCache();
 
 		[DispId(108)]
@@ -132,7 +132,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(202)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		bool IdentifyC([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);
 
 		[DispId(301)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Ms
     /// Определяет необходимые методы для работы с моделированием методом экспоненциального сглаживания Хольта-Винтерса.
     /// </summary>
     [Guid("ACE44C31-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IMsExponentialSmoothingTransform : IMsVectorMethod
     {
@@ -105,7 +105,7 @@ namespace Dorlalix.P5.Interop.Ms
         /// <summary>
         /// Сбрасывает закэшированные данные.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResetCache();

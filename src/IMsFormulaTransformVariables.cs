@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 [ComImport,
 Guid("ACE44C14-23ED-4036-9FF0-064D455EFE48"),
-TypeLibType((short) 4160)]
+TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IMsFormulaTransformVariables : System.Collections.IEnumerable
 {
     #region IMsFormulaTransformVariables Members
@@ -31,7 +31,7 @@ public interface IMsFormulaTransformVariables : System.Collections.IEnumerable
 		get ;
 	}
     [DispId(-4)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	[MethodImpl(MethodImplOptions.InternalCall)]
     System.Collections.IEnumerator GetEnumerator();
@@ -86,7 +86,7 @@ public interface IMsFormulaTransformVariables : System.Collections.IEnumerable
 
 	[DispId(108)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	IMsFormulaTransformVariable  FindByStubKey(
 		[In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] 
@@ -95,7 +95,7 @@ public interface IMsFormulaTransformVariables : System.Collections.IEnumerable
 
 	[DispId(109)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	IMsFormulaTransformSlice  AddSlice(
 		[In, MarshalAs(UnmanagedType.Interface)] 

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 [ComImport,
 Guid("ACE44C59-23ED-4036-9FF0-064D455EFE48"),
-TypeLibType((short) 4160)]
+TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IMsGreyForecastTransform : IMsVectorMethod
 {
     #region IMsGreyForecastTransform Members
@@ -94,7 +94,7 @@ public interface IMsGreyForecastTransform : IMsVectorMethod
 	}
 
 	[DispId(107)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void  ResetCache();
 

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Ms {
 	[ComImport]
 	[Guid("ACE44C3C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsHodrickPrescottFilterTransform : IMsVectorMethod {
 		[DispId(100)]
 		[ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodType")]

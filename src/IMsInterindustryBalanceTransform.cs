@@ -1,6 +1,6 @@
 namespace Dorlalix.P5.Interop.Ms {
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("ACE44C40-23ED-4036-9FF0-064D455EFE48")]
     public interface IMsInterindustryBalanceTransform : IMsMethod {
         [System.Runtime.InteropServices.DispId(100)]
@@ -70,7 +70,7 @@ namespace Dorlalix.P5.Interop.Ms {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispId(107)]
         void ResetCache();
         [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]

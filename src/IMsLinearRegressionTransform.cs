@@ -79,7 +79,7 @@ namespace Dorlalix.P5.Interop.Ms {
         }
 
         [DispId(107)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ResetCache();
 
@@ -112,7 +112,7 @@ namespace Dorlalix.P5.Interop.Ms {
         IMsModelCalculationResult Identify([MarshalAs(UnmanagedType.Interface), In]IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In]IMsFormulaTransformCoord Coord);
 
         [DispId(202)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IdentifyC([MarshalAs(UnmanagedType.Interface), In]IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In]IMsFormulaTransformCoord Coord);
 
@@ -238,7 +238,7 @@ namespace Dorlalix.P5.Interop.Ms {
         }
 
         [DispId(311)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void EvaluateSeries([MarshalAs(UnmanagedType.Interface), In]IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In]IMsFormulaTransformCoord Coord, [In, Out]ref Array Fact, [In, Out]ref Array Modelling, [In, Out]ref Array Forecast, 
             [In, Out]ref Array Residuals, [In, Out]ref Array FactsMatrix, [In, Out]ref Array UpperConfidenceLevel, [In, Out]ref Array LowerConfidenceLevel, [In, Out]ref Array DUpperConfidenceLevel, [In, Out]ref Array DLowerConfidenceLevel);

@@ -21,7 +21,7 @@ using Dorlalix.P5.Interop.Stat;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport, Guid ("ACE44C07-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType (4160)]
+	[TypeLibType (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsModel
 	{
 		[DispId (100)]
@@ -40,15 +40,15 @@ namespace Dorlalix.P5.Interop.Ms
 		[return: MarshalAs (UnmanagedType.Interface)]
 		IMsModelCalculation CreateCalculation ();
 
-		[DispId (106), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc ((short)1)]
+		[DispId (106), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void SaveSummary ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (107), MethodImpl (MethodImplOptions.InternalCall)]
 		void LoadSummary ();
 
 		[DispId (108)]
-		IMsProblems Problems { [DispId (108), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc ((short)1)] [return: MarshalAs (UnmanagedType.Interface)] get; }
+		IMsProblems Problems { [DispId (108), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc (TypeLibFuncFlags.FRestricted)] [return: MarshalAs (UnmanagedType.Interface)] get; }
 
 		[DispId (109)]
 		[ComAliasName ("Dorlalix.P5.Interop.Ms.MsCalculationPeriod")]
@@ -101,14 +101,14 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId (124)]
 		IMsModelPeriod Period { [DispId (124), MethodImpl (MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.Interface)] get; }
 
-		[DispId (125), TypeLibFunc ((short)1), MethodImpl (MethodImplOptions.InternalCall)]
+		[DispId (125), TypeLibFunc (TypeLibFuncFlags.FRestricted), MethodImpl (MethodImplOptions.InternalCall)]
 		void SetMetaModel ([In] [MarshalAs (UnmanagedType.Interface)] IMsMetaModel Value);
 
 		[DispId (126)]
 		bool IsExclusive { [DispId (126), MethodImpl (MethodImplOptions.InternalCall)] get; }
 
 		[DispId (127)]
-		IMsModelParams Parameters { [DispId (127), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc ((short)1)] [return: MarshalAs (UnmanagedType.Interface)] get; }
+		IMsModelParams Parameters { [DispId (127), MethodImpl (MethodImplOptions.InternalCall), TypeLibFunc (TypeLibFuncFlags.FRestricted)] [return: MarshalAs (UnmanagedType.Interface)] get; }
 
 		[DispId (128)]
 		IMsAttributesFormulasList AttributeFormulasList { [DispId (128), MethodImpl (MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.Interface)] get; }

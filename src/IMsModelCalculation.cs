@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Matrix;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport, Guid ("ACE44C2A-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType (4160)]
+	[TypeLibType (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsModelCalculation
 	{
 		[IndexerName ("Variable")]

@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Stat;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport, Guid ("ACE44C2C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType (4160)]
+	[TypeLibType (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsModelCalculationResult
 	{
 		[DispId (100)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Dorlalix.P5.Interop.Ms
 {
-	[ComImport, TypeLibType (4160), Guid ("ACE44C7C-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport, TypeLibType (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid ("ACE44C7C-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsModelCalendarBreakpoint : IMsBreakpoint
 	{
 		[ComAliasName ("Dorlalix.P5.Interop.ForeSystem.OKEY")]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport, Guid ("ACE44C3D-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType (4160)]
+	[TypeLibType (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsModelList : IEnumerable
 	{
 		[DispId (100)]
@@ -19,7 +19,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId (0)]
 		IMsModel this[[In] int Index] { [DispId (0), MethodImpl (MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.Interface)] get; }
 
-		[DispId (-4), TypeLibFunc ((short)1), MethodImpl (MethodImplOptions.InternalCall)]
+		[DispId (-4), TypeLibFunc (TypeLibFuncFlags.FRestricted), MethodImpl (MethodImplOptions.InternalCall)]
 		[return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		IEnumerator GetEnumerator ();
 

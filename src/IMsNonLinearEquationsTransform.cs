@@ -35,7 +35,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(106)]
 		int PreviousInversionLag { [DispId(106)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][DispId(106)][param: In]set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(107)]
 		void ResetCache();
 		[DispId(108)]
@@ -56,8 +56,8 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(202)]
 		IMsFormulaTermList OutputOperands { [DispId(202)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[DispId(203)]
-		Array InputOperands { [DispId(203)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-		[TypeLibFunc(1)]
+		Array InputOperands { [DispId(203)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		void MakeDefaultOutput();

@@ -24,7 +24,7 @@ namespace Dorlalix.P5.Interop.Ms
         MsInversionLag InversionLag { [return: ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)] get; [param: In, ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)] set; }
         [DispId(0x6a)]
         int PreviousInversionLag { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6a)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6a)] set; }
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6b)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6b)]
         void ResetCache();
 
         [DispId(0x6c), ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
@@ -38,7 +38,7 @@ namespace Dorlalix.P5.Interop.Ms
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IMsModelCalculationResult Identify([MarshalAs(UnmanagedType.Interface), In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In] IMsFormulaTransformCoord Coord);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca)]
         bool IdentifyC([MarshalAs(UnmanagedType.Interface), In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In] IMsFormulaTransformCoord Coord);
 
         [DispId(300)]
@@ -81,7 +81,7 @@ namespace Dorlalix.P5.Interop.Ms
         IMsFormulaTermInfo InputFactorTerm { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x144)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x144)] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x145)]
         void SetAttributeExpression([In, MarshalAs(UnmanagedType.BStr)] string Value);
-        [DispId(0x146), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x146), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void EvaluateSeries([MarshalAs(UnmanagedType.Interface), In] IMsMethodCalculation Calculation, [MarshalAs(UnmanagedType.Interface), In] IMsFormulaTransformCoord Coord, [In, Out] ref Array Fact, [In, Out] ref Array Modelling, [In, Out] ref Array Forecast, [In, Out] ref Array Residuals, [In, Out] ref Array FactsMatrix, [In, Out] ref Array UpperConfidenceLevel, [In, Out] ref Array LowerConfidenceLevel, [In, Out] ref Array DUpperConfidenceLevel, [In, Out] ref Array DLowerConfidenceLevel);
         [DispId(0x147), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         bool get_IsCoefficientsSaved([MarshalAs(UnmanagedType.Interface), In] IMsFormulaTransformCoord Coord);

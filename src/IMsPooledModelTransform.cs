@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
     [ComImport]
     [GuidAttribute("ACE48222-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsPooledModelTransform : IMsStochasticMethod
     {
         [DispId(100)]
@@ -83,7 +83,7 @@ namespace Dorlalix.P5.Interop.Ms
         }
 
         [DispId(107)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ResetCache();
 
@@ -118,7 +118,7 @@ namespace Dorlalix.P5.Interop.Ms
         IMsModelCalculationResult Identify([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);
 
         [DispId(202)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IdentifyC([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);
 
@@ -244,7 +244,7 @@ namespace Dorlalix.P5.Interop.Ms
         }
 
         [DispId(112)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void EvaluateSeries([In, MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, [In, MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord, [In, Out] ref Array Fact, [In, Out] ref Array Modelling, [In, Out] ref Array Forecast, [In, Out] ref Array Residuals, [In, Out] ref Array FactsMatrix);
 

@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
     [ComImport]
     [GuidAttribute("ACE44C01-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsProblem
     {
         [DispId(100)]
@@ -127,14 +127,14 @@ namespace Dorlalix.P5.Interop.Ms
         }
 
         [DispId(112)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMsMetaModel get_MetaModelC([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Metabase.IMetabaseBindContext Context);
 
         [DispId(113)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMsProblemCalculation CalculateC(

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
     [Guid("ACE44C3A-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsSlideSmoothingTransform : IMsVectorMethod
     {
         [ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodType")]
@@ -45,7 +45,7 @@ namespace Dorlalix.P5.Interop.Ms
 
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void ResetCache();
 
         [ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
     [Guid("ACE44CEE-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsSpliceFormulaTerm : IMsFormulaTerm
     {
         [DispId(100)]
@@ -54,7 +54,7 @@ namespace Dorlalix.P5.Interop.Ms
         [DispId(110)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        [TypeLibFunc((short)0x1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         Array get_SerieByCoord(
             [In()] [MarshalAs(UnmanagedType.Interface)] IMsMethodCalculation Calculation, 
             [In()] [MarshalAs(UnmanagedType.Interface)] IMsFormulaTransformCoord Coord);

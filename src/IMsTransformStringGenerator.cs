@@ -24,7 +24,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsTransformStringGenerator
 	[ComImport]
 	[Guid("ACE44CBE-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsTransformStringGenerator : IMsStringGenerator
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -23,7 +23,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodParam
 	[ComImport]
 	[Guid("ACE44C5E-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodParam
 	{
 		[ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodParams
 	[ComImport]
 	[Guid("ACE44C5F-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodParams
 	{
 		[DispId(100)]

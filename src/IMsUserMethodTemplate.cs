@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodTemplate
 	[ComImport]
 	[Guid("ACE44C5C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodTemplate
 	{
 		[ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
@@ -37,7 +37,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodTemplateParam
 	[ComImport]
 	[Guid("ACE44C5A-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodTemplateParam
 	{
 		[DispId(100)]
@@ -56,7 +56,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodTemplateParams
 	[ComImport]
 	[Guid("ACE44C5B-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodTemplateParams : IEnumerable
 	{
 		[DispId(100)]
@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(0)]
 		IMsUserMethodTemplateParam this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0)] get; }
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -94,13 +94,13 @@ namespace Dorlalix.P5.Interop.Ms
 		bool RemoveByKey([In][ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] UInt32 ParamKey);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(106)]
 		IMsUserMethodTemplateParams Clone();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(107)]
 		void Assign([In][MarshalAs(UnmanagedType.Interface)] IMsUserMethodTemplateParams Value);
 
@@ -110,7 +110,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserMethodTemplates
 	[ComImport]
 	[Guid("ACE44C5D-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserMethodTemplates : IEnumerable
 	{
 		[DispId(100)]
@@ -119,7 +119,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(0)]
 		IMsUserMethodTemplate this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0)] get; }
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -24,7 +24,7 @@ namespace Dorlalix.P5.Interop.Ms
 	#region IMsUserTransform
 	[ComImport]
 	[Guid("ACE44C34-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsUserTransform : IMsVectorMethod
 	{
 		[ComAliasName("Dorlalix.P5.Interop.Ms.MsMethodType")]
@@ -57,7 +57,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(106)]
 		int PreviousInversionLag { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(106)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(106)] [param: In] set; }
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(107)]
 		void ResetCache();

@@ -9,7 +9,7 @@ using Dorlalix.P5.Interop.Ms;
 
 namespace Dorlalix.P5.Interop.Ms
 {
-	[ComImport, TypeLibType(4160), Guid("ACE44C0E-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C0E-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsVariable
 	{
 		[DispId(100)]
@@ -20,7 +20,7 @@ namespace Dorlalix.P5.Interop.Ms
 		IAutoCube Cube { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(102)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		[DispId(103), IndexerName("Cache")]
-		IMsVariableCacheItem this[[In] [MarshalAs(UnmanagedType.Interface)] IMsScenario Scenario] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(103)] [return: MarshalAs(UnmanagedType.Interface)] [TypeLibFunc(1)] get; }
+		IMsVariableCacheItem this[[In] [MarshalAs(UnmanagedType.Interface)] IMsScenario Scenario] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(103)] [return: MarshalAs(UnmanagedType.Interface)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 
 		[DispId(104)]
 		IDimInstance ScenarioDimension { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(104)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -39,7 +39,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IMsVariableLoadSettings CreateLoadSettings();
 		[DispId(110)]
-		IMsProblems Problems { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(1)] [DispId(110)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		IMsProblems Problems { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [DispId(110)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(111)]
 		void CopyData([In] [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Source, [In] [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Destination);
@@ -48,7 +48,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[ComAliasName("Dorlalix.P5.Interop.Ms.MsVariableType")]
 		MsVariableType Type { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(112)] [return: ComAliasName("Dorlalix.P5.Interop.Ms.MsVariableType")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: ComAliasName("Dorlalix.P5.Interop.Ms.MsVariableType")] [DispId(112)] set; }
 		[DispId(113)]
-		IMatrixDataSource MatrixDataSource { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(113)] [TypeLibFunc(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		IMatrixDataSource MatrixDataSource { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(113)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		[DispId(144)]
 		[ComAliasName("Dorlalix.P5.Interop.Ms.MsVariableDataFillType")]

@@ -8,7 +8,7 @@ using Dorlalix.P5.Interop.Ms;
 
 namespace Dorlalix.P5.Interop.Ms
 {
-	[ComImport, TypeLibType(4160), Guid("ACE44C10-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C10-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsVariableDimensions : IEnumerable
 	{
 		[DispId(100)]
@@ -17,7 +17,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[DispId(0)]
 		IMsVariableDimension this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Ms;
 
 namespace Dorlalix.P5.Interop.Ms
 {
-	[ComImport, TypeLibType(4160), Guid("ACE44C37-23ED-4036-9FF0-064D455EFE48")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C37-23ED-4036-9FF0-064D455EFE48")]
 	public interface IMsVariableLoadSettings
 	{
 		[IndexerName("ScenarioIncluded")]

@@ -4,7 +4,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComEventInterface(typeof(IPCABoxEvents), typeof(IPCABoxEvents_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IPCABoxEvents_Event
 	{
 		event IPCABoxEvents_OnEnterEventHandler OnEnter;

@@ -7,7 +7,7 @@ using Dorlalix.P5.Interop.Fore;
 namespace Dorlalix.P5.Interop.Ms
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE48208-23ED-4036-9FF0-064D455EFE48")]
     public interface ITimeSeries
     {

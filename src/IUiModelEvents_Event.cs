@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Ms
 
   [ComEventInterface(typeof(IUiModelEvents), typeof(IUiModelEvents_EventProvider))]
   [ComVisible(false)]
-  [TypeLibType(16)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public interface IUiModelEvents_Event
   {
   }

@@ -6,7 +6,7 @@ using Dorlalix.P5.Interop.Laner;
 namespace Dorlalix.P5.Interop.Ms
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44C6E-23ED-4036-9FF0-064D455EFE48")]
     public interface IValidation
     {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Ms
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE44CCB-23ED-4036-9FF0-064D455EFE48")]
     public interface IValidationCorrelation : IValidationDetails
     {

@@ -26,7 +26,7 @@ public interface IValidationFilter : IValidationFilterModel
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(101)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		get;
 	}
 

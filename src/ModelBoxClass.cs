@@ -11,110 +11,110 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("ACE44CAE-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Dorlalix.P5.Interop.Ms.IModelBoxEvents\0\0")]
 	public class ModelBoxClass : IModelBox, ModelBox, IModelBoxEvents_Event
 	{
 		[global::System.Runtime.InteropServices.DispId(105)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
 		[global::System.Runtime.InteropServices.DispId(106)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
 		[global::System.Runtime.InteropServices.DispId(107)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 		[global::System.Runtime.InteropServices.DispId(108)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 		[global::System.Runtime.InteropServices.DispId(110)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
 		[global::System.Runtime.InteropServices.DispId(111)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string GetEvent([In] int EventDispId);
 
 		[global::System.Runtime.InteropServices.DispId(152)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
 
 		[global::System.Runtime.InteropServices.DispId(113)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
 		[global::System.Runtime.InteropServices.DispId(114)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern IComponent ResolveName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 		[global::System.Runtime.InteropServices.DispId(116)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AfterLoad();
 
 		[global::System.Runtime.InteropServices.DispId(118)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FreeConnectionPoint([In] bool DoFreeComponent);
 
 		[global::System.Runtime.InteropServices.DispId(151)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void BeforeLoad();
 
 		[global::System.Runtime.InteropServices.DispId(153)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
 		[global::System.Runtime.InteropServices.DispId(154)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveChildList();
 
 		[global::System.Runtime.InteropServices.DispId(155)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AfterCreateForm();
 
 		[global::System.Runtime.InteropServices.DispId(156)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool CheckEventAvailable([In] int EventDispId);
 
 		[global::System.Runtime.InteropServices.DispId(158)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
 
 		[global::System.Runtime.InteropServices.DispId(159)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void LockChildsUpdate();
 
 		[global::System.Runtime.InteropServices.DispId(160)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void UnlockChildsUpdate();
 
 		[global::System.Runtime.InteropServices.DispId(161)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void OnBeforeFree();
 
@@ -137,27 +137,27 @@ namespace Dorlalix.P5.Interop.Ms
 		public virtual extern IPoint ScreenToClient([In] int X, [In] int Y);
 
 		[global::System.Runtime.InteropServices.DispId(226)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[global::System.Runtime.InteropServices.DispId(227)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[global::System.Runtime.InteropServices.DispId(228)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void InternalPreRecreateWindow();
 
 		[global::System.Runtime.InteropServices.DispId(229)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void InternalPostRecreateWindow();
 
 		[global::System.Runtime.InteropServices.DispId(230)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool WantProcessMouseMessage([In] int X, [In] int Y);
 
@@ -170,17 +170,17 @@ namespace Dorlalix.P5.Interop.Ms
 		public virtual extern void SetFocus();
 
 		[global::System.Runtime.InteropServices.DispId(251)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void LockAlign([In] bool Value);
 
 		[global::System.Runtime.InteropServices.DispId(253)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern tagRECT GetRect();
 
 		[global::System.Runtime.InteropServices.DispId(255)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool PreTranslateMessage([In] IntPtr pMsg);
 
@@ -190,27 +190,27 @@ namespace Dorlalix.P5.Interop.Ms
 		public virtual extern GxImage GetImage();
 
 		[global::System.Runtime.InteropServices.DispId(259)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
 		[global::System.Runtime.InteropServices.DispId(261)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool NetPreTranslateMessage([In] IntPtr pMsg);
 
 		[global::System.Runtime.InteropServices.DispId(262)]
-		[global::System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void NetSubclassWindow([In] IntPtr hWnd);
 
 		[DispId(264)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(266)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
@@ -218,7 +218,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[SpecialName]
 		[DispId(268)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("ACE44CA0-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(2)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 	public class ModelSpaceFactoryClass : Metabase.IMetabaseObjectFactory, ModelSpaceFactory
 	{

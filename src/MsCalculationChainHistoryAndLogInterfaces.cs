@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.Ms
     using Dorlalix.P5.Interop.Rds;
     using System.Collections;
 
-    [Guid("ACE44C96-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("ACE44C96-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsCalculationChainIterator : IMsCalculationChainFolder
     {
         [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY"), DispId(100)]
@@ -30,7 +30,7 @@ namespace Dorlalix.P5.Interop.Ms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x67)]
         new void MoveToParent([MarshalAs(UnmanagedType.Interface), In] IMsCalculationChainEntries Parent, [In] int Index);
         [DispId(0x68)]
-        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc((short) 1)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc((short) 1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x69)]
         new bool Excluded { [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
         [DispId(0x6a), ComAliasName("Dorlalix.P5.Interop.Ms.MsCalculationChainEntryType")]
@@ -46,7 +46,7 @@ namespace Dorlalix.P5.Interop.Ms
         [DispId(300)]
         new IMsCalculationChainEntries Contents { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(300)] get; }
         [DispId(0x12d)]
-        new bool IsCycleFolder { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12d), TypeLibFunc((short) 1)] get; }
+        new bool IsCycleFolder { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12d), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
         [DispId(0x191)]
         new IMsModelParam Parameter { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x191)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x191)] set; }
         [DispId(0x192)]
@@ -59,7 +59,7 @@ namespace Dorlalix.P5.Interop.Ms
         new IMsModelParam ParameterAsSelection { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x195)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x195)] set; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("ACE44C62-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C62-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IMsCalculationChainMetaModel : IMsCalculationChainEntry
     {
         [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY"), DispId(100)]
@@ -71,7 +71,7 @@ namespace Dorlalix.P5.Interop.Ms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x67)]
         new void MoveToParent([MarshalAs(UnmanagedType.Interface), In] IMsCalculationChainEntries Parent, [In] int Index);
         [DispId(0x68)]
-        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc((short) 1)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc((short) 1)] set; }
+        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FRestricted)] set; }
         [DispId(0x69)]
         new bool Excluded { [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
         [ComAliasName("Dorlalix.P5.Interop.Ms.MsCalculationChainEntryType"), DispId(0x6a)]
@@ -87,10 +87,10 @@ namespace Dorlalix.P5.Interop.Ms
         [DispId(0xca)]
         IMsModelParamsControl ParamsControl { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca)] get; }
         [IndexerName("MetaModelC"), DispId(0xcb)]
-        IMsMetaModel this[[MarshalAs(UnmanagedType.Interface), In] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb), TypeLibFunc((short) 1)] get; }
+        IMsMetaModel this[[MarshalAs(UnmanagedType.Interface), In] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("ACE44C26-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C26-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IMsCalculationChainModel : IMsCalculationChainEntry
     {
         [ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY"), DispId(100)]
@@ -102,7 +102,7 @@ namespace Dorlalix.P5.Interop.Ms
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x67)]
         new void MoveToParent([MarshalAs(UnmanagedType.Interface), In] IMsCalculationChainEntries Parent, [In] int Index);
         [DispId(0x68)]
-        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc((short) 1)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x68)] set; }
+        new string Id { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x68)] set; }
         [DispId(0x69)]
         new bool Excluded { [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
         [DispId(0x6a), ComAliasName("Dorlalix.P5.Interop.Ms.MsCalculationChainEntryType")]
@@ -116,7 +116,7 @@ namespace Dorlalix.P5.Interop.Ms
         [DispId(0xc9)]
         IMetabaseObjectDescriptor ModelDescriptor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xc9)] get; }
         [DispId(0xca), IndexerName("ModelC")]
-        IMsModel this[[MarshalAs(UnmanagedType.Interface), In] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca), TypeLibFunc((short) 1)] get; }
+        IMsModel this[[MarshalAs(UnmanagedType.Interface), In] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
         [DispId(0xcb)]
         IMsModel EditModel { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb)] get; }
         [DispId(0xcc)]
@@ -125,7 +125,7 @@ namespace Dorlalix.P5.Interop.Ms
         void CancelModelEdit();
     }
 
-    [Guid("ACE44C38-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("ACE44C38-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface IMsCalculationHistory
     {
         [DispId(100)]
@@ -134,11 +134,11 @@ namespace Dorlalix.P5.Interop.Ms
         IMsCalculationLog CalculationLog { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65)] get; }
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE44C85-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE44C85-23ED-4036-9FF0-064D455EFE48")]
     public interface IMsCalculationLog : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new IEnumerator GetEnumerator();
         [DispId(0)]
         IMsCalculationLogRecord this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }

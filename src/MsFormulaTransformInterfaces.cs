@@ -1,6 +1,6 @@
 namespace Dorlalix.P5.Interop.Ms {
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("ACE44C2B-23ED-4036-9FF0-064D455EFE48")]
     public interface IMsFormulaTransformCoord {
         [System.Runtime.InteropServices.DispId(100)]
@@ -51,7 +51,7 @@ namespace Dorlalix.P5.Interop.Ms {
         [System.Runtime.InteropServices.DispId(104)]
         string Text {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [System.Runtime.InteropServices.DispId(104)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
@@ -79,25 +79,25 @@ namespace Dorlalix.P5.Interop.Ms {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(107)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void AddAggregationDim([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimInstance Value);
         
         [System.Runtime.InteropServices.DispId(108)]
         bool IgnoreCoordValue {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [System.Runtime.InteropServices.DispId(108)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispId(108)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("ACE44C23-23ED-4036-9FF0-064D455EFE48")]
     public interface IMsFormulaTransformSelector {
         [System.Runtime.InteropServices.DispId(100)]
@@ -130,7 +130,7 @@ namespace Dorlalix.P5.Interop.Ms {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("ACE44C1B-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMsFormulaTransformSlice : Dorlalix.P5.Interop.Metabase.INamedEntity {
         [System.Runtime.InteropServices.DispId(10)]
         [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
@@ -221,7 +221,7 @@ namespace Dorlalix.P5.Interop.Ms {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("ACE44C16-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMsFormulaTransformSlices : System.Collections.IEnumerable {
         [System.Runtime.InteropServices.DispId(100)]
         int Count {
@@ -240,7 +240,7 @@ namespace Dorlalix.P5.Interop.Ms {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -271,7 +271,7 @@ namespace Dorlalix.P5.Interop.Ms {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("ACE44C0B-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMsFormulaTransformSlicesTree {
         [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.ForeSystem.Integer")]
         [System.Runtime.InteropServices.DispId(100)]
@@ -320,7 +320,7 @@ namespace Dorlalix.P5.Interop.Ms {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("ACE44C0A-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IMsFormulaTransformVariable : Dorlalix.P5.Interop.Metabase.INamedEntity {
         [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
         [System.Runtime.InteropServices.DispId(10)]

@@ -3,7 +3,7 @@
 namespace Dorlalix.P5.Interop.Ms
 {
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE44C8F-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsSpliceTransform : global::Dorlalix.P5.Interop.Ms.IMsVectorMethod
@@ -78,7 +78,7 @@ namespace Dorlalix.P5.Interop.Ms
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(107)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void ResetCache();
 
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
@@ -203,7 +203,7 @@ namespace Dorlalix.P5.Interop.Ms
 
     }
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE44C1E-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsStochasticMethod : global::Dorlalix.P5.Interop.Ms.IMsMethod
@@ -278,7 +278,7 @@ namespace Dorlalix.P5.Interop.Ms
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(107)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void ResetCache();
 
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Ms.MsMethodPeriodAlignment")]
@@ -311,13 +311,13 @@ namespace Dorlalix.P5.Interop.Ms
         global::Dorlalix.P5.Interop.Ms.IMsModelCalculationResult Identify([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Ms.IMsMethodCalculation Calculation, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Ms.IMsFormulaTransformCoord Coord);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.InteropServices.DispIdAttribute(202)]
         bool IdentifyC([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Ms.IMsMethodCalculation Calculation, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Ms.IMsFormulaTransformCoord Coord);
 
     }
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE44C97-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsStringGenerator
@@ -353,7 +353,7 @@ namespace Dorlalix.P5.Interop.Ms
 
     }
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4820A-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsTransformObject : global::Dorlalix.P5.Interop.ForeSystem.INamedEntityModel
@@ -401,7 +401,7 @@ namespace Dorlalix.P5.Interop.Ms
 
     }
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4820B-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsTransformObjectList : global::System.Collections.IEnumerable
@@ -409,7 +409,7 @@ namespace Dorlalix.P5.Interop.Ms
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -455,7 +455,7 @@ namespace Dorlalix.P5.Interop.Ms
         void Clear();
     }
 
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.GuidAttribute("ACE48217-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMsTransformSeries

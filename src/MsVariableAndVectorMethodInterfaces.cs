@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Ms
 {
 	[ComImport()]
 	[Guid("ACE44C09-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsVariableStub : Dorlalix.P5.Interop.Cubes.IVariableStub
 	{
 		[DispId(10)]
@@ -61,7 +61,7 @@ namespace Dorlalix.P5.Interop.Ms
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(102)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			get;
 		}
 
@@ -122,7 +122,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(111)]
-		[TypeLibFunc((short)0x1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Dorlalix.P5.Interop.Cubes.IVariableStubExecuteResult ExecuteC([In][MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Metabase.IMetabaseBindContext Context, [In][MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimSelectionSet Selection, [In] int ScenarioDimIndex, [In] bool EmptyMatrix);
 
@@ -138,7 +138,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 	[ComImport()]
 	[Guid("ACE44C0D-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsVariables : IMsVariableList
 	{
 		[DispId(100)]
@@ -161,7 +161,7 @@ namespace Dorlalix.P5.Interop.Ms
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc((short)0x1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		new IEnumerator GetEnumerator();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -193,7 +193,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 	[ComImport()]
 	[Guid("ACE44C2F-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType((short)0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IMsVectorMethod : IMsMethod
 	{
 		[DispId(100)]
@@ -271,7 +271,7 @@ namespace Dorlalix.P5.Interop.Ms
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(107)]
-		[TypeLibFunc((short)0x1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void ResetCache();
 
 		[DispId(108)]

@@ -90,86 +90,86 @@ namespace Dorlalix.P5.Interop.Ms
     public interface IPCABox : IControl
     {
         [DispId(105)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Save([MarshalAs(UnmanagedType.Interface)] [In] IXMLDOMElement XMLEl);
 
         [DispId(106)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Load([MarshalAs(UnmanagedType.Interface)] [In] IXMLDOMElement XMLEl);
 
         [DispId(107)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void AddChild([MarshalAs(UnmanagedType.Interface)] [In] IComponent Child);
 
         [DispId(108)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void RemoveChild([MarshalAs(UnmanagedType.Interface)] [In] IComponent Child);
 
         [DispId(110)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void BindComponents([MarshalAs(UnmanagedType.Interface)] [In] IForeObject ForeObject);
 
         [DispId(111)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetEvent([In] int EventDispId);
 
         [DispId(152)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetEvent([In] int EventDispId, [In] [MarshalAs(UnmanagedType.BStr)] string EventName,
             [In] [MarshalAs(UnmanagedType.BStr)] string EventValue);
 
         [DispId(113)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void ResolveNames([MarshalAs(UnmanagedType.Interface)] [In] IComponent SuperParent);
 
         [DispId(114)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IComponent ResolveName([MarshalAs(UnmanagedType.BStr)] [In] string Name);
 
         [DispId(116)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void AfterLoad();
 
         [DispId(118)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FreeConnectionPoint([In] bool DoFreeComponent);
 
         [DispId(151)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void BeforeLoad();
 
         [DispId(153)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetParent([MarshalAs(UnmanagedType.Interface)] [In] IControl Parent);
 
         [DispId(154)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SaveChildList();
 
         [DispId(155)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void AfterCreateForm();
 
         [DispId(156)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool CheckEventAvailable([In] int EventDispId);
 
         [DispId(158)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void TestDefault([In] [Out] ref bool Default, [In] [Out] ref bool Cancel);
 
         [DispId(159)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void LockChildsUpdate();
 
         [DispId(160)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UnlockChildsUpdate();
 
         [DispId(161)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnBeforeFree();
 
         [DispId(222)]
@@ -187,23 +187,23 @@ namespace Dorlalix.P5.Interop.Ms
         IPoint ScreenToClient([In] int X, [In] int Y);
 
         [DispId(226)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [DispId(227)]
         void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [DispId(228)]
         void InternalPreRecreateWindow();
 
         [DispId(229)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         void InternalPostRecreateWindow();
 
         [DispId(230)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         bool WantProcessMouseMessage([In] int X, [In] int Y);
 
         [DispId(234)]
@@ -216,15 +216,15 @@ namespace Dorlalix.P5.Interop.Ms
         void SetFocus();
 
         [DispId(251)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void LockAlign([In] bool Value);
 
         [DispId(253)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         tagRECT GetRect();
 
         [DispId(255)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool PreTranslateMessage([In] IntPtr pMsg);
 
         [DispId(258)]
@@ -232,31 +232,31 @@ namespace Dorlalix.P5.Interop.Ms
         GxImage GetImage();
 
         [DispId(259)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right,
             [In] int Bottom);
 
         [DispId(261)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool NetPreTranslateMessage([In] IntPtr pMsg);
 
         [DispId(262)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void NetSubclassWindow([In] IntPtr hWnd);
 
         [DispId(264)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
         [SpecialName]
         [DispId(266)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IControl get_ControlByHandle([In] IntPtr Handle);
 
         [SpecialName]
         [DispId(268)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
         [DispId(330)]

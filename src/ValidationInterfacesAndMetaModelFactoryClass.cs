@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44CCC-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationMetaAttributes : IEnumerable
     {
         
@@ -32,7 +32,7 @@ namespace Dorlalix.P5.Interop.Ms
         }
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
@@ -58,7 +58,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44C9B-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationMissingData : IValidationDetails
     {
         
@@ -108,7 +108,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44C9C-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationMissingMetadata : IValidationDetails
     {
         
@@ -152,7 +152,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44CC6-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationRatio : IValidationDetails
     {
         
@@ -219,7 +219,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44C9D-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationRevisionComparison : IValidationDetails
     {
         
@@ -293,7 +293,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE48218-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationRevisionMetadataComparison : IValidationDetails
     {
         
@@ -382,7 +382,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44CCA-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationStatisticalOutliers : IValidationDetails
     {
         
@@ -441,7 +441,7 @@ namespace Dorlalix.P5.Interop.Ms
     
     [ComImport()]
     [Guid("ACE44CC7-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IValidationTrend : IValidationDetails
     {
         
