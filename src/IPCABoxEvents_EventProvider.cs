@@ -24,28 +24,8 @@ namespace Dorlalix.P5.Interop.Ms
 
 		private void Init()
 		{
-			IConnectionPoint ppCP = null;
-			Guid riid = new Guid(new byte[16]
-			{
-				130,
-				76,
-				228,
-				172,
-				237,
-				35,
-				54,
-				64,
-				159,
-				240,
-				6,
-				77,
-				69,
-				94,
-				254,
-				72
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = ppCP;
+			Guid riid = typeof(IPCABoxEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -59,8 +39,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -85,7 +64,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnEnterDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnEnterDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnEnterDelegate != null && iPCABoxEvents_SinkHelper.m_OnEnterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -120,8 +99,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnExitDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -146,7 +124,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnExitDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnExitDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnExitDelegate != null && iPCABoxEvents_SinkHelper.m_OnExitDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -181,8 +159,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnKeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -207,7 +184,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnKeyDownDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnKeyDownDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnKeyDownDelegate != null && iPCABoxEvents_SinkHelper.m_OnKeyDownDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -242,8 +219,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnKeyPressDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -268,7 +244,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnKeyPressDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnKeyPressDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnKeyPressDelegate != null && iPCABoxEvents_SinkHelper.m_OnKeyPressDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -303,8 +279,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnKeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -329,7 +304,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnKeyUpDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnKeyUpDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnKeyUpDelegate != null && iPCABoxEvents_SinkHelper.m_OnKeyUpDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -364,8 +339,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnMouseWheelDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -390,7 +364,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnMouseWheelDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnMouseWheelDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnMouseWheelDelegate != null && iPCABoxEvents_SinkHelper.m_OnMouseWheelDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -425,8 +399,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnClickDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -451,7 +424,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnClickDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnClickDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnClickDelegate != null && iPCABoxEvents_SinkHelper.m_OnClickDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -486,8 +459,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnDblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -512,7 +484,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnDblClickDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnDblClickDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnDblClickDelegate != null && iPCABoxEvents_SinkHelper.m_OnDblClickDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -547,8 +519,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnMouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -573,7 +544,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnMouseDownDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnMouseDownDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnMouseDownDelegate != null && iPCABoxEvents_SinkHelper.m_OnMouseDownDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -608,8 +579,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnMouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -634,7 +604,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnMouseUpDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnMouseUpDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnMouseUpDelegate != null && iPCABoxEvents_SinkHelper.m_OnMouseUpDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -669,8 +639,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnMouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -695,7 +664,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnMouseMoveDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnMouseMoveDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnMouseMoveDelegate != null && iPCABoxEvents_SinkHelper.m_OnMouseMoveDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -730,8 +699,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnDragDropDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -756,7 +724,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnDragDropDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnDragDropDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnDragDropDelegate != null && iPCABoxEvents_SinkHelper.m_OnDragDropDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -791,8 +759,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnDragEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -817,7 +784,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnDragEnterDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnDragEnterDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnDragEnterDelegate != null && iPCABoxEvents_SinkHelper.m_OnDragEnterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -852,8 +819,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnDragLeaveDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -878,7 +844,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnDragLeaveDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnDragLeaveDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnDragLeaveDelegate != null && iPCABoxEvents_SinkHelper.m_OnDragLeaveDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -913,8 +879,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnDragOverDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -939,7 +904,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnDragOverDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnDragOverDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnDragOverDelegate != null && iPCABoxEvents_SinkHelper.m_OnDragOverDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -974,8 +939,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnBeginDragDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -1000,7 +964,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnBeginDragDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnBeginDragDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnBeginDragDelegate != null && iPCABoxEvents_SinkHelper.m_OnBeginDragDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);
@@ -1035,8 +999,7 @@ namespace Dorlalix.P5.Interop.Ms
 					Init();
 				}
 				IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = new IPCABoxEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(iPCABoxEvents_SinkHelper, out int pdwCookie);
 				iPCABoxEvents_SinkHelper.m_dwCookie = pdwCookie;
 				iPCABoxEvents_SinkHelper.m_OnKeyPreviewDelegate = handler;
 				m_aEventSinkHelpers.Add(iPCABoxEvents_SinkHelper);
@@ -1061,7 +1024,7 @@ namespace Dorlalix.P5.Interop.Ms
 						do
 						{
 							IPCABoxEvents_SinkHelper iPCABoxEvents_SinkHelper = (IPCABoxEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (iPCABoxEvents_SinkHelper.m_OnKeyPreviewDelegate != null && ((((object)iPCABoxEvents_SinkHelper.m_OnKeyPreviewDelegate).Equals(handler) ? true : false) == true))
+							if (iPCABoxEvents_SinkHelper.m_OnKeyPreviewDelegate != null && iPCABoxEvents_SinkHelper.m_OnKeyPreviewDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iPCABoxEvents_SinkHelper.m_dwCookie);

@@ -44,11 +44,8 @@ namespace Dorlalix.P5.Interop.Ms
     //*****************************************************************************
     private void Init()
     {
-      IConnectionPoint tempConnectionPoint = null;      
-      Guid tmpEventGuid = new Guid(
-        "ace44c56-23ed-4036-9ff0-064d455efe48");
-      m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tempConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint;
+      Guid tmpEventGuid = typeof(IUiModelEvents).GUID;
+      m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out m_ConnectionPoint);
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
