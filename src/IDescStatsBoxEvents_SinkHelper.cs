@@ -4,7 +4,6 @@ namespace Dorlalix.P5.Interop.Ms
   using System.Runtime.InteropServices;
   using System.Security.Permissions;
   
-  using _VT = System.Runtime.InteropServices.VarEnum ;
   using System.Runtime.InteropServices.ComTypes;
 
   //*****************************************************************************
@@ -190,7 +189,7 @@ namespace Dorlalix.P5.Interop.Ms
       }
     }
     //*****************************************************************************
-    //Constructor: IDescStatsBoxEventsHelper
+    //Constructor: IDescStatsBoxEvents_SinkHelper
     //*****************************************************************************
     internal IDescStatsBoxEvents_SinkHelper()
     {

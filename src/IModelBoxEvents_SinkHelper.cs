@@ -4,7 +4,6 @@ namespace Dorlalix.P5.Interop.Ms
   using System.Runtime.InteropServices;
   using System.Security.Permissions;
   
-  using _VT = System.Runtime.InteropServices.VarEnum ;
   using System.Runtime.InteropServices.ComTypes;
 
   //*****************************************************************************
@@ -210,7 +209,7 @@ namespace Dorlalix.P5.Interop.Ms
       }
     }
     //*****************************************************************************
-    //Constructor: IModelBoxEventsHelper
+    //Constructor: IModelBoxEvents_SinkHelper
     //*****************************************************************************
     internal IModelBoxEvents_SinkHelper()
     {

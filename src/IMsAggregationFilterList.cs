@@ -1,48 +1,47 @@
 namespace Dorlalix.P5.Interop.Ms
 {
-    using C        = System.Runtime.CompilerServices;
-    using DllImp   = System.Runtime.InteropServices;
+    using System.Runtime.InteropServices;
     
     using Dorlalix.P5.Interop.ForeSystem;
     using Dorlalix.P5.Interop.Dimensions;
     
-    [DllImp.ComImport()]
-    [DllImp.Guid(@"ACE48212-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType(DllImp.TypeLibTypeFlags.FDispatchable | DllImp.TypeLibTypeFlags.FDual)]
+    [ComImport()]
+    [Guid(@"ACE48212-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsAggregationFilterList : 
         System.Collections.IEnumerable
     {
-        [return: DllImp.MarshalAs(DllImp.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DllImp.DispId( -4) ] [DllImp.TypeLibFunc(DllImp.TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId( -4) ] [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator ();
 
-        [DllImp.DispId( 0) ]
-        IMsAggregationFilter this[[DllImp.In] int Index] { [DllImp.DispId( 0)] [return : DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] get;}
+        [DispId( 0) ]
+        IMsAggregationFilter this[[In] int Index] { [DispId( 0)] [return : MarshalAs(UnmanagedType.Interface)] get;}
 
-        [DllImp.DispId( 100) ]
-        System.Int32 Count { [DllImp.DispId( 100) ] get;}
+        [DispId( 100) ]
+        System.Int32 Count { [DispId( 100) ] get;}
 
-        [DllImp.DispId( 101) ]
-        System.Boolean Remove ([DllImp.In] System.Int32 Index);
+        [DispId( 101) ]
+        System.Boolean Remove ([In] System.Int32 Index);
 
-        [return: DllImp.MarshalAs(DllImp.UnmanagedType.Interface)]
-        [DllImp.DispId( 102) ]
-        IMsAggregationFilter FindByKey ([DllImp.In, DllImp.ComAliasName(@"Dorlalix.P5.Interop.ForeSystem.OKEY")] System.UInt32 DimKey /* OKEY(System.UInt32) */);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId( 102) ]
+        IMsAggregationFilter FindByKey ([In, ComAliasName(@"Dorlalix.P5.Interop.ForeSystem.OKEY")] System.UInt32 DimKey /* OKEY(System.UInt32) */);
 
-        [return: DllImp.MarshalAs(DllImp.UnmanagedType.Interface)]
-        [DllImp.DispId( 103) ]
-        IMsAggregationFilter FindById ([DllImp.In, DllImp.MarshalAs(DllImp.UnmanagedType.BStr)] System.String DimId);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId( 103) ]
+        IMsAggregationFilter FindById ([In, MarshalAs(UnmanagedType.BStr)] System.String DimId);
 
-        [DllImp.DispId( 104) ]
-        System.Boolean RemoveByKey ([DllImp.In, DllImp.ComAliasName(@"Dorlalix.P5.Interop.ForeSystem.OKEY")] System.UInt32 DimKey /* OKEY(System.UInt32) */);
+        [DispId( 104) ]
+        System.Boolean RemoveByKey ([In, ComAliasName(@"Dorlalix.P5.Interop.ForeSystem.OKEY")] System.UInt32 DimKey /* OKEY(System.UInt32) */);
 
-        [DllImp.DispId( 105) ]
+        [DispId( 105) ]
         void Clear ();
 
-        [DllImp.DispId( 106) ]
-        void MoveTo ([DllImp.In] System.Int32 FromIndex, [DllImp.In] System.Int32 ToIndex);
+        [DispId( 106) ]
+        void MoveTo ([In] System.Int32 FromIndex, [In] System.Int32 ToIndex);
 
-        [return: DllImp.MarshalAs(DllImp.UnmanagedType.Interface)]
-        [DllImp.DispId( 107) ]
-        IMsAggregationFilter Add ([DllImp.In, DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimensionModel Value);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId( 107) ]
+        IMsAggregationFilter Add ([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimensionModel Value);
     }
 }

@@ -1,28 +1,28 @@
 namespace Dorlalix.P5.Interop.Ms
 {
-    using DllImp   = System.Runtime.InteropServices;
+    using System.Runtime.InteropServices;
     
     using Dorlalix.P5.Interop.Rds;
     using Dorlalix.P5.Interop.Dimensions;
     
-    [DllImp.ComImport()]
-    [DllImp.Guid(@"ACE44C73-23ED-4036-9FF0-064D455EFE48"), DllImp.TypeLibType(DllImp.TypeLibTypeFlags.FDispatchable | DllImp.TypeLibTypeFlags.FDual)]
+    [ComImport()]
+    [Guid(@"ACE44C73-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMsAggregationGroup
     {
-        [DllImp.DispId( 101) ]
+        [DispId( 101) ]
         Dorlalix.P5.Interop.Dimensions.IDimElementGroup ElementGroup { 
-            [DllImp.DispId( 101)] [return : DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] get;
-            [DllImp.DispId( 101)] [param:DllImp.In, DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] set;}
+            [DispId( 101)] [return : MarshalAs(UnmanagedType.Interface)] get;
+            [DispId( 101)] [param:In, MarshalAs(UnmanagedType.Interface)] set;}
 
-        [DllImp.DispId( 102) ]
+        [DispId( 102) ]
         Dorlalix.P5.Interop.Rds.IMetaAttribute Attribute { 
-            [DllImp.DispId( 102)] [return : DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] get;
-            [DllImp.DispId( 102)] [param:DllImp.In, DllImp.MarshalAs(DllImp.UnmanagedType.Interface)] set;}
+            [DispId( 102)] [return : MarshalAs(UnmanagedType.Interface)] get;
+            [DispId( 102)] [param:In, MarshalAs(UnmanagedType.Interface)] set;}
 
-        [DllImp.DispId( 103) ]
+        [DispId( 103) ]
         System.Object AttributeValue { 
-            [DllImp.DispId( 103)] [return : DllImp.MarshalAs(DllImp.UnmanagedType.Struct)] get;
-            [DllImp.DispId( 103)] [param:DllImp.In, DllImp.MarshalAs(DllImp.UnmanagedType.Struct)] set;}
+            [DispId( 103)] [return : MarshalAs(UnmanagedType.Struct)] get;
+            [DispId( 103)] [param:In, MarshalAs(UnmanagedType.Struct)] set;}
 
     }
 }

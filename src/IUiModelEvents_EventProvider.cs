@@ -7,7 +7,6 @@ namespace Dorlalix.P5.Interop.Ms
   using System.Runtime.InteropServices.ComTypes;
   using System.Security.Permissions;
   
-  using _VT = System.Runtime.InteropServices.VarEnum ;
   //*****************************************************************************
   //Interface: IUiModelEvents
   //*****************************************************************************
@@ -20,7 +19,7 @@ namespace Dorlalix.P5.Interop.Ms
   {
     public int m_dwCookie; 
     //*****************************************************************************
-    //Constructor: UiModelEventsHelper
+    //Constructor: IUiModelEvents_SinkHelper
     //*****************************************************************************
     internal IUiModelEvents_SinkHelper()
     {

@@ -1,10 +1,6 @@
 namespace Dorlalix.P5.Interop.Ms
 {
     using System;
-    using PInteropDim = Dorlalix.P5.Interop.Dimensions;
-    using PInteropDrw = Dorlalix.P5.Interop.Drawing;
-    using PInteropMta = Dorlalix.P5.Interop.Metabase;
-    using PInteropRds = Dorlalix.P5.Interop.Rds;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
@@ -13,7 +9,7 @@ namespace Dorlalix.P5.Interop.Ms
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class MetaModelChartFactoryClass : PInteropMta.IMetabaseObjectFactory, MetaModelChartFactory
+    public class MetaModelChartFactoryClass : Metabase.IMetabaseObjectFactory, MetaModelChartFactory
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
@@ -25,10 +21,10 @@ namespace Dorlalix.P5.Interop.Ms
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern bool get_ParentAllowed([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] PInteropMta.IMetabaseObjectDescriptor Current, [In, MarshalAs(UnmanagedType.Interface)] PInteropMta.IMetabaseObjectDescriptor Parent);
+        public virtual extern bool get_ParentAllowed([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] Metabase.IMetabaseObjectDescriptor Current, [In, MarshalAs(UnmanagedType.Interface)] Metabase.IMetabaseObjectDescriptor Parent);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern PInteropMta.IMetabaseUpdateObjectExParams CreateUpdateExParams();
+        public virtual extern Metabase.IMetabaseUpdateObjectExParams CreateUpdateExParams();
     }
 }

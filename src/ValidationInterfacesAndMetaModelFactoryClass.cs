@@ -3,7 +3,6 @@ namespace Dorlalix.P5.Interop.Ms
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using PInteropMta = Dorlalix.P5.Interop.Metabase;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
@@ -34,9 +33,7 @@ namespace Dorlalix.P5.Interop.Ms
         [DispId(-4)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
-            "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
-            "")]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         
         [DispId(101)]
@@ -487,7 +484,7 @@ namespace Dorlalix.P5.Interop.Ms
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class MetaModelFactoryClass : PInteropMta.IMetabaseObjectFactory, MetaModelFactory
+    public class MetaModelFactoryClass : Metabase.IMetabaseObjectFactory, MetaModelFactory
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
@@ -499,10 +496,10 @@ namespace Dorlalix.P5.Interop.Ms
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern bool get_ParentAllowed([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] PInteropMta.IMetabaseObjectDescriptor Current, [In, MarshalAs(UnmanagedType.Interface)] PInteropMta.IMetabaseObjectDescriptor Parent);
+        public virtual extern bool get_ParentAllowed([In] int Options, [In, MarshalAs(UnmanagedType.Interface)] Metabase.IMetabaseObjectDescriptor Current, [In, MarshalAs(UnmanagedType.Interface)] Metabase.IMetabaseObjectDescriptor Parent);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern PInteropMta.IMetabaseUpdateObjectExParams CreateUpdateExParams();
+        public virtual extern Metabase.IMetabaseUpdateObjectExParams CreateUpdateExParams();
     }
 }
