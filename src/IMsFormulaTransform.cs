@@ -11,21 +11,21 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateSelector
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(103)))]
+        [System.Runtime.InteropServices.DispIdAttribute(103)]
         IMsFormulaTransformSelector CreateSelector();
 
 
         /// <summary>
         /// DimensionTransparent
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [System.Runtime.InteropServices.DispIdAttribute(104)]
         bool get_DimensionTransparent([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Dimensions.IDimensionModel Dimension);
 
 
         /// <summary>
         /// DimensionTransparent
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [System.Runtime.InteropServices.DispIdAttribute(104)]
         void set_DimensionTransparent([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Dimensions.IDimensionModel Dimension, [System.Runtime.InteropServices.In] bool Result);
 
 
@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateCoord
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(105)))]
+        [System.Runtime.InteropServices.DispIdAttribute(105)]
         IMsFormulaTransformCoord CreateCoord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable);
 
 
@@ -41,7 +41,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// TermToSlice
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(203)))]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
         IMsFormulaTransformSlice TermToSlice([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Term, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref string Lag);
 
 
@@ -49,7 +49,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// SliceToTerm
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(204)))]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
         string SliceToTerm([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformSlice Slice, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Lag, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Ms.MsInversion")] MsInversion Inversion = MsInversion.miNone, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] MsInversionLag InversionLag = MsInversionLag.milPrecidingValue);
 
 
@@ -57,7 +57,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// TermToText
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(205)))]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
         string TermToText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Term);
 
 
@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// OutputSliceToText
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(206)))]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         string OutputSliceToText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformSlice Slice);
 
@@ -74,7 +74,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// FormulaItem
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(208)))]
+        [System.Runtime.InteropServices.DispIdAttribute(208)]
         IMsFormula get_FormulaItem([System.Runtime.InteropServices.In] int Index);
 
 
@@ -82,28 +82,28 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateTermInfo
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(213)))]
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
         IMsFormulaTermInfo CreateTermInfo();
 
 
         /// <summary>
         /// LoadFromXml
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(219)))]
+        [System.Runtime.InteropServices.DispIdAttribute(219)]
         void LoadFromXml([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] MsXml2.IXMLDOMElement Xml);
 
 
         /// <summary>
         /// SaveToXml
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(220)))]
+        [System.Runtime.InteropServices.DispIdAttribute(220)]
         void SaveToXml([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] MsXml2.IXMLDOMElement Xml);
 
 
         /// <summary>
         /// Create
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(-6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(-6)]
         void Create([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Metabase.IMetabase Metabase);
 
 
@@ -111,14 +111,14 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateCalculation
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(221)))]
+        [System.Runtime.InteropServices.DispIdAttribute(221)]
         IMsMethodCalculation CreateCalculation();
 
 
         /// <summary>
         /// AddAttributeFormula
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(222)))]
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
         void AddAttributeFormula([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Cubes.IRubricator Rubricator, System.Array AttributeKeys, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Expression);
 
 
@@ -126,7 +126,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateStringGenerator
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(232)))]
+        [System.Runtime.InteropServices.DispIdAttribute(232)]
         IMsTransformStringGenerator CreateStringGenerator();
     }
 }

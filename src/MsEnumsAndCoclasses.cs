@@ -470,7 +470,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// Execute
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(310)))]
+        [System.Runtime.InteropServices.DispIdAttribute(310)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void Execute([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IMsMetaModel MetaModel) ;
 
@@ -779,7 +779,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateSelector
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(103)))]
+        [System.Runtime.InteropServices.DispIdAttribute(103)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsFormulaTransformSelector CreateSelector() ;
 
@@ -787,7 +787,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// DimensionTransparent
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [System.Runtime.InteropServices.DispIdAttribute(104)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual bool get_DimensionTransparent([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Dimensions.IDimensionModel Dimension) ;
 
@@ -795,7 +795,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// DimensionTransparent
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [System.Runtime.InteropServices.DispIdAttribute(104)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void set_DimensionTransparent([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Dimensions.IDimensionModel Dimension, [System.Runtime.InteropServices.In] bool Result) ;
 
@@ -804,7 +804,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateCoord
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(105)))]
+        [System.Runtime.InteropServices.DispIdAttribute(105)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsFormulaTransformCoord CreateCoord([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformVariable OutputVariable) ;
 
@@ -813,7 +813,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// TermToSlice
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(203)))]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsFormulaTransformSlice TermToSlice([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Term, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref string Lag) ;
 
@@ -822,7 +822,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// SliceToTerm
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(204)))]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual string SliceToTerm([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformSlice Slice, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Lag, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Ms.MsInversion")] MsInversion Inversion = MsInversion.miNone, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Ms.MsInversionLag")] MsInversionLag InversionLag = MsInversionLag.milPrecidingValue) ;
 
@@ -831,7 +831,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// TermToText
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(205)))]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual string TermToText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string Term) ;
 
@@ -840,7 +840,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// OutputSliceToText
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(206)))]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual string OutputSliceToText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] IMsFormulaTransformSlice Slice) ;
@@ -850,7 +850,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// FormulaItem
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(208)))]
+        [System.Runtime.InteropServices.DispIdAttribute(208)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsFormula get_FormulaItem([System.Runtime.InteropServices.In] int Index) ;
 
@@ -859,7 +859,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateTermInfo
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(213)))]
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsFormulaTermInfo CreateTermInfo() ;
 
@@ -867,7 +867,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// LoadFromXml
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(219)))]
+        [System.Runtime.InteropServices.DispIdAttribute(219)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void LoadFromXml([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] MsXml2.IXMLDOMElement Xml) ;
 
@@ -875,7 +875,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// SaveToXml
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(220)))]
+        [System.Runtime.InteropServices.DispIdAttribute(220)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void SaveToXml([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] MsXml2.IXMLDOMElement Xml) ;
 
@@ -883,7 +883,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// Create
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(-6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(-6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void Create([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Metabase.IMetabase Metabase) ;
 
@@ -892,7 +892,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateCalculation
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(221)))]
+        [System.Runtime.InteropServices.DispIdAttribute(221)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsMethodCalculation CreateCalculation() ;
 
@@ -900,7 +900,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// <summary>
         /// AddAttributeFormula
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(222)))]
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual void AddAttributeFormula([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Cubes.IRubricator Rubricator, System.Array AttributeKeys, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Expression) ;
 
@@ -909,7 +909,7 @@ namespace Dorlalix.P5.Interop.Ms {
         /// CreateStringGenerator
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(232)))]
+        [System.Runtime.InteropServices.DispIdAttribute(232)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern public virtual IMsTransformStringGenerator CreateStringGenerator() ;
 
